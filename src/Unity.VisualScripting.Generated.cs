@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// editor.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[UnityEngine.Scripting.Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
