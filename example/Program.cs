@@ -117,6 +117,10 @@ static object Run(MemberInfo member, object target, params object[] args)
 			? typeof(StaticPropertyAccessor<>).MakeGenericType(property.PropertyType)
 			: typeof(InstancePropertyAccessor<,>).MakeGenericType(declaring, property.PropertyType);
 	}
+	else if (declaring.IsGenericType)
+	{
+		type = typeof(ReflectionInvoker);
+	}
 	else
 	{
 		MethodInfo method = (MethodInfo)member;
@@ -125,9 +129,7 @@ static object Run(MemberInfo member, object target, params object[] args)
 		bool function = method.ReturnType != typeof(void);
 		if (function) types = types.Append(method.ReturnType).ToArray();
 		string name = $"Unity.VisualScripting.{(method.IsStatic ? "Static" : "Instance")}{(function ? "Function" : "Action")}Invoker";
-		if (declaring.IsGenericType) type = typeof(ReflectionInvoker);
-		else if (types.Length == 0) type = typeof(StaticActionInvoker);
-		else type = typeof(ReflectionInvoker).Assembly.GetType($"{name}`{types.Length}").MakeGenericType(types);
+		type = types.Length == 0 ? typeof(StaticActionInvoker) : typeof(ReflectionInvoker).Assembly.GetType($"{name}`{types.Length}").MakeGenericType(types);
 	}
 	object invoker = Activator.CreateInstance(type, member);
 	if (invoker is ReflectionInvoker reflectionInvoker) return reflectionInvoker.Invoke(target, args);
