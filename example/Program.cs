@@ -21,6 +21,7 @@ GameManager gameManager = new GameManager
 GameManager doomed = new GameManager { name = "Doomed" };
 Animator animator = new Animator();
 Transform transform = new Transform();
+Transform holder = new Transform { position = new Vector3(1f, 0f, 0f) };
 Text goldText = new Text();
 Machine<FlowGraph, ScriptGraphAsset> scriptMachine = new Machine<FlowGraph, ScriptGraphAsset>();
 Machine<StateGraph, StateGraphAsset> stateMachine = new Machine<StateGraph, StateGraphAsset>();
@@ -42,6 +43,12 @@ Node("Random.Range(1.5, 2.5)", () => Run(typeof(UnityEngine.Random).GetMethod("R
 Node("Mathf.SmoothStep(0, 10, 0.5)", () => Run(typeof(Mathf).GetMethod("SmoothStep"), null, 0f, 10f, 0.5f));
 Node("transform.Translate(1, 2, 3)", () => Run(typeof(Transform).GetMethod("Translate"), transform, 1f, 2f, 3f));
 Node("transform.position", () => Run(typeof(Transform).GetProperty("position"), transform));
+Node("transform.localPosition", () => Run(typeof(Transform).GetProperty("localPosition"), transform));
+Node("transform.parent = holder", () =>
+{
+	Run(typeof(Transform).GetProperty("parent"), transform, holder);
+	return $"{Show(Run(typeof(Transform).GetProperty("position"), transform))} local {Show(Run(typeof(Transform).GetProperty("localPosition"), transform))}";
+});
 Node("Time.timeScale = 0.5", () => Run(typeof(Time).GetProperty("timeScale"), null, 0.5f));
 object gold = null;
 Node("string.Format(\"{0} G\", 1500)", () => gold = Run(typeof(string).GetMethod("Format", new[] { typeof(string), typeof(object) }), null, "{0} G", 1500));

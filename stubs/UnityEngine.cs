@@ -46,7 +46,7 @@ namespace UnityEngine
 
 		public static bool operator !=(Object x, Object y) => !(x == y);
 
-		public override bool Equals(object other) => other is Object o && this == o;
+		public override bool Equals(object other) => (other is null || other is Object) && this == (Object)other;
 
 		public override int GetHashCode() => base.GetHashCode();
 
@@ -83,9 +83,30 @@ namespace UnityEngine
 
 	public class Transform : Component
 	{
-		public Vector3 position { get; set; }
+		Transform parentTransform;
+
+		// The world position is the parent's plus the local one; nothing here rotates or scales.
+		public Vector3 position
+		{
+			get => parentTransform is null ? localPosition : Offset(parentTransform.position, localPosition, 1f);
+			set => localPosition = parentTransform is null ? value : Offset(value, parentTransform.position, -1f);
+		}
+
 		public Vector3 localPosition { get; set; }
-		public Transform parent { get; set; }
+
+		// A new parent keeps the world position.
+		public Transform parent
+		{
+			get => parentTransform;
+			set
+			{
+				Vector3 world = position;
+				parentTransform = value;
+				position = world;
+			}
+		}
+
+		static Vector3 Offset(Vector3 a, Vector3 b, float sign) => new Vector3(a.x + sign * b.x, a.y + sign * b.y, a.z + sign * b.z);
 
 		public void Translate(float x, float y, float z)
 		{

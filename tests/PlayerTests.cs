@@ -65,6 +65,8 @@ public class PlayerTests : IClassFixture<PlayerOutput>
 		Assert.InRange(Number(player["Random.Range(1.5, 2.5)"]), 1.5f, 2.5f);
 		Assert.Equal(5f, Number(player["Mathf.SmoothStep(0, 10, 0.5)"]));
 		Assert.Equal("(1, 2, 3)", player["transform.position"]);
+		Assert.Equal("(1, 2, 3)", player["transform.localPosition"]);
+		Assert.Equal("(1, 2, 3) local (0, 2, 3)", player["transform.parent = holder"]);
 		Assert.Equal(0.5f, Number(player["Time.timeScale = 0.5"]));
 		Assert.Equal("1500 G", player["string.Format(\"{0} G\", 1500)"]);
 		Assert.Equal("1500 G", player["goldText.text = gold"]);
