@@ -30,11 +30,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // graph that calls the operator through reflection depends on this one being present.
             // The type arguments follow the operator's signature, operand first and bool result
             // last.
-            var o0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // Both Invoke overloads are named here, the one taking the operand and the one taking
             // only the target, so neither is stripped from the closed type.
-            o0.Invoke(null, uObject);
-            o0.Invoke(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -53,9 +53,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // There are two operand types and then the result type, matching the operator's order.
             // Reordering them would keep a different instantiation from the one the graph asks
             // for.
-            var o1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o1.Invoke(null, uObject_1, uObject_2);
-            o1.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -64,14 +64,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void Unity_VisualScripting_ScriptMachine_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
             // != is a separate operator method from ==, so it needs its own reference even though
             // == is kept above.
-            _ = (uObject_3!=uObject_4);
-            var o2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o2.Invoke(null, uObject_3, uObject_4);
-            o2.Invoke(null);
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -83,9 +83,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o7 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o7.Invoke(null, uObject);
-            o7.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -97,9 +97,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o8 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o8.Invoke(null, uObject_1, uObject_2);
-            o8.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -108,12 +108,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Button_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o9.Invoke(null, uObject_3, uObject_4);
-            o9.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -125,9 +125,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o10 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o10.Invoke(null, uObject);
-            o10.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -136,20 +136,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o11 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o11.Invoke(null, uObject_1, uObject_2);
-            o11.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o12.Invoke(null, uObject_3, uObject_4);
-            o12.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o13 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o13.Invoke(null, uObject);
-            o13.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -172,20 +172,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o14 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o14.Invoke(null, uObject_1, uObject_2);
-            o14.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_GraphicRaycaster_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o15.Invoke(null, uObject_3, uObject_4);
-            o15.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -196,9 +196,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o16 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o16.Invoke(null, uObject);
-            o16.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -207,20 +207,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o17 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o17.Invoke(null, uObject_1, uObject_2);
-            o17.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_Image_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o18.Invoke(null, uObject_3, uObject_4);
-            o18.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -231,9 +231,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o19 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o19.Invoke(null, uObject);
-            o19.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -242,20 +242,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o20 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o20.Invoke(null, uObject_1, uObject_2);
-            o20.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_InputField_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o21.Invoke(null, uObject_3, uObject_4);
-            o21.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -266,9 +266,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o25 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o25.Invoke(null, uObject);
-            o25.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -277,20 +277,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o26 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o26.Invoke(null, uObject_1, uObject_2);
-            o26.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_AspectRatioFitter_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o27.Invoke(null, uObject_3, uObject_4);
-            o27.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -301,9 +301,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o28 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o28.Invoke(null, uObject);
-            o28.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -312,20 +312,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o29 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o29.Invoke(null, uObject_1, uObject_2);
-            o29.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_CanvasScaler_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o30.Invoke(null, uObject_3, uObject_4);
-            o30.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -336,9 +336,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o31 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o31.Invoke(null, uObject);
-            o31.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -347,20 +347,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o32 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o32.Invoke(null, uObject_1, uObject_2);
-            o32.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_ContentSizeFitter_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o33.Invoke(null, uObject_3, uObject_4);
-            o33.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -371,9 +371,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o34 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o34.Invoke(null, uObject);
-            o34.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -382,20 +382,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o35 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o35.Invoke(null, uObject_1, uObject_2);
-            o35.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_GridLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o36 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o36.Invoke(null, uObject_3, uObject_4);
-            o36.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -407,9 +407,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o37 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o37.Invoke(null, uObject);
-            o37.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -418,20 +418,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o38 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o38.Invoke(null, uObject_1, uObject_2);
-            o38.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_HorizontalLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o39 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o39.Invoke(null, uObject_3, uObject_4);
-            o39.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -442,9 +442,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o40 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o40.Invoke(null, uObject);
-            o40.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -453,20 +453,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o41 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o41.Invoke(null, uObject_1, uObject_2);
-            o41.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_LayoutElement_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o42 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o42.Invoke(null, uObject_3, uObject_4);
-            o42.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -477,9 +477,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o43 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o43.Invoke(null, uObject);
-            o43.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -488,20 +488,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o44 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o44.Invoke(null, uObject_1, uObject_2);
-            o44.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_VerticalLayoutGroup_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o45 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o45.Invoke(null, uObject_3, uObject_4);
-            o45.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -512,9 +512,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o46 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o46.Invoke(null, uObject);
-            o46.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -523,20 +523,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o47 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o47.Invoke(null, uObject_1, uObject_2);
-            o47.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_Mask_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o48 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o48.Invoke(null, uObject_3, uObject_4);
-            o48.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -547,9 +547,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o49 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o49.Invoke(null, uObject);
-            o49.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -558,20 +558,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o50 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o50.Invoke(null, uObject_1, uObject_2);
-            o50.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o51 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o51.Invoke(null, uObject_3, uObject_4);
-            o51.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -582,9 +582,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o52 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o52.Invoke(null, uObject);
-            o52.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -593,20 +593,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o53 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o53.Invoke(null, uObject_1, uObject_2);
-            o53.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o54 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o54.Invoke(null, uObject_3, uObject_4);
-            o54.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -617,9 +617,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o55 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o55.Invoke(null, uObject);
-            o55.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -628,20 +628,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o56 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o56.Invoke(null, uObject_1, uObject_2);
-            o56.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o57 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o57.Invoke(null, uObject_3, uObject_4);
-            o57.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -652,9 +652,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o58 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o58.Invoke(null, uObject);
-            o58.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -663,20 +663,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o59 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o59.Invoke(null, uObject_1, uObject_2);
-            o59.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o60 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o60.Invoke(null, uObject_3, uObject_4);
-            o60.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         /// <summary>
@@ -688,9 +688,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object uObject = default;
             _ = (bool)uObject;
-            var o61 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            o61.Invoke(null, uObject);
-            o61.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject);
+            invoker.Invoke(null);
         }
         
         [Preserve]
@@ -699,20 +699,20 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object uObject_1 = default;
             UnityEngine.Object uObject_2 = default;
             _ = (uObject_1==uObject_2);
-            var o62 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o62.Invoke(null, uObject_1, uObject_2);
-            o62.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
         
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Inequality()
         {
-            UnityEngine.Object uObject_3 = default;
-            UnityEngine.Object uObject_4 = default;
-            _ = (uObject_3!=uObject_4);
-            var o63 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            o63.Invoke(null, uObject_3, uObject_4);
-            o63.Invoke(null);
+            UnityEngine.Object uObject_1 = default;
+            UnityEngine.Object uObject_2 = default;
+            _ = (uObject_1!=uObject_2);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
+            invoker.Invoke(null, uObject_1, uObject_2);
+            invoker.Invoke(null);
         }
     }
 }
