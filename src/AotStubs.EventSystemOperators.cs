@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using UnityEngine.Scripting;
 using UnityEngine;
 
@@ -28,9 +27,8 @@ namespace Unity.VisualScripting.Generated.Aot
             bool test = unityobject;
 
             // The type arguments mirror the operator's signature: one UnityEngine.Object in, bool
-            // out. The cast selects the constructor that takes a MethodInfo, so the call does not
-            // rest on how a bare null would resolve among its overloads.
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            // out.
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             // This call binds to the Invoke overload that takes the typed argument, so that
             // overload is instantiated for UnityEngine.Object.
@@ -60,7 +58,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The two UnityEngine.Object parameters and bool result match op_Equality. The
             // inequality stubs close over exactly the same generic type.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             // This call instantiates the typed two-argument Invoke path for this type pair.
             staticInvoker.Invoke(null, unityobject1, unityobject2);
@@ -85,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The invoker type is the same as for op_Equality. Keeping it here ties it to this
             // stub too, so removing the equality stub does not drop it.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -104,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // the stub.
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -119,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -134,7 +132,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -150,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -165,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -180,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -196,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -211,7 +209,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -226,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -242,7 +240,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -257,7 +255,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -272,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -288,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -303,7 +301,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -318,7 +316,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -334,7 +332,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -349,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -364,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -381,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -396,7 +394,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -411,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -427,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -442,7 +440,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -457,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -474,7 +472,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -489,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -504,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -520,7 +518,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -535,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -550,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -566,7 +564,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -581,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -596,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -612,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -627,7 +625,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -642,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -658,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -673,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -688,7 +686,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -704,7 +702,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -719,7 +717,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -734,7 +732,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -751,7 +749,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -766,7 +764,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -781,7 +779,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -798,7 +796,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -813,7 +811,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -828,7 +826,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -847,7 +845,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // itself is unused.
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -863,7 +861,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's ==, bound by the UnityEngine.Object operand type.
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -879,7 +877,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Unity's !=, bound the same way.
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -896,7 +894,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object unityobject = null;
             bool test = unityobject;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject);
 
@@ -911,7 +909,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 == unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
@@ -926,7 +924,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
             bool test = unityobject1 != unityobject2;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((MethodInfo)null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> staticInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 
             staticInvoker.Invoke(null, unityobject1, unityobject2);
 
